@@ -1,0 +1,17 @@
+// Stand-in for the Unity engine: only the members that src/ and the start call.
+using System;
+
+namespace UnityEngine;
+
+public struct Vector2
+{
+    public float x, y;
+    public Vector2(float x, float y) { this.x = x; this.y = y; }
+}
+
+public static class Debug
+{
+    public static void Log(object message) => Console.WriteLine(message);
+}
+
+public class MonoBehaviour { }
